@@ -1,0 +1,33 @@
+using System.Net.Http;
+using Excel = Microsoft.Office.Interop.Excel;
+using Microsoft.Office.Interop.Excel;
+using System.Net.Http.Headers;
+
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+
+namespace ReceiptAppFinal
+{
+    /// <summary>
+    /// Holds the detected total label and amount as text, each paired with its bounding box on the
+    /// receipt page.
+    /// </summary>
+    public struct TotalData
+    {
+        public string totalWord;
+        public string totalWordBoundBox;
+        public string totalValue;
+        public string totalValueBoundBox;
+    };
+
+    /// <summary>
+    /// Unlike TotalData, there is no field for the GST label text, only for where it sits.
+    /// </summary>
+    public struct GstData
+    {
+        public string gstWordBoundBox;
+        public string gstValue;
+        public string gstValueBoundBox;
+    };
+
+}
