@@ -28,7 +28,7 @@ namespace ReceiptAppFinal
             CreateDir("Back-Ups");
             // Sixteen is the number of back-up buttons; with that many folders no further save is
             // offered.
-            if (Directory.GetDirectories(@"Back-Ups\").Length == 16)
+            if (Directory.GetDirectories(@"Back-Ups/").Length == 16)
             {
                 ButtonSaveCurrentBackUp.Enabled = false;
             }
@@ -175,7 +175,7 @@ namespace ReceiptAppFinal
                 CreateDir("Back-Ups");
                 // Saving is blocked while in delete mode. At 16 the button is already disabled, so
                 // only the under-limit case needs changing.
-                if (Directory.GetDirectories(@"Back-Ups\").Length != 16)
+                if (Directory.GetDirectories(@"Back-Ups/").Length != 16)
                 {
                     ButtonSaveCurrentBackUp.Enabled = false;
                 }
@@ -185,7 +185,7 @@ namespace ReceiptAppFinal
             {
                 CreateDir("Back-Ups");
                 // On cancel, saving is re-enabled only while under the 16 limit.
-                if (Directory.GetDirectories(@"Back-Ups\").Length != 16)
+                if (Directory.GetDirectories(@"Back-Ups/").Length != 16)
                 {
                     ButtonSaveCurrentBackUp.Enabled = true;
                 }
@@ -222,9 +222,9 @@ namespace ReceiptAppFinal
 
                     // The folder may already be gone from disk, so it is checked first to avoid
                     // Directory.Delete throwing.
-                    if (Directory.Exists(@"Back-Ups\" + buttonText))
+                    if (Directory.Exists(@"Back-Ups/" + buttonText))
                     {
-                        Directory.Delete(@"Back-Ups\" + buttonText, true);
+                        Directory.Delete(@"Back-Ups/" + buttonText, true);
                     }
 
                     // Refreshes the buttons so the deleted back-up disappears and the rest move up
@@ -245,7 +245,7 @@ namespace ReceiptAppFinal
                 }
                 //checker to not reactivate save button to prevent going past limit
                 CreateDir("Back-Ups");
-                if (Directory.GetDirectories(@"Back-Ups\").Length != 16)
+                if (Directory.GetDirectories(@"Back-Ups/").Length != 16)
                 {
                     ButtonSaveCurrentBackUp.Enabled = true;
                 }
@@ -270,9 +270,9 @@ namespace ReceiptAppFinal
             // Clears the current settings so that files missing from the chosen back-up do not
             // linger. DirectoryCopy recreates the folder and refuses to overwrite files, so it
             // needs an empty target.
-            Directory.Delete(@"Properties\", true);
-            string copyTo = @"Back-Ups\" + buttonText;
-            DirectoryCopy(copyTo, @"Properties\", true);
+            Directory.Delete(@"Properties/", true);
+            string copyTo = @"Back-Ups/" + buttonText;
+            DirectoryCopy(copyTo, @"Properties/", true);
 
             this.Hide();
             AddEditReceiptsPropertyList main = new AddEditReceiptsPropertyList();
@@ -311,19 +311,19 @@ namespace ReceiptAppFinal
             // empty folder gives an empty array and no buttons are shown.
             CreateDir("Back-Ups");
 
-            string[] dirs = Directory.GetDirectories(@"Back-Ups\");
+            string[] dirs = Directory.GetDirectories(@"Back-Ups/");
 
-            int count = Directory.GetDirectories(@"Back-Ups\").Length;
+            int count = Directory.GetDirectories(@"Back-Ups/").Length;
             string[] backUps = new string[count];
             int i = 0;
             // gets all folder names in backUps
             foreach (string dir in dirs)
             {
                 //adds folder name to the placeholder list
-                string[] holder = dir.Split('\\');
-                // GetDirectories returns paths such as "Back-Ups\name", so the second piece after
-                // splitting on the backslash is the bare folder name. That name becomes the button
-                // text and is later appended to "Back-Ups\" to find the folder again.
+                string[] holder = dir.Split('/');
+                // GetDirectories returns paths such as "Back-Ups/name", so the second piece after
+                // splitting on the slash is the bare folder name. That name becomes the button
+                // text and is later appended to "Back-Ups/" to find the folder again.
                 backUps[i] = holder[1];
 
                 i++;

@@ -241,7 +241,7 @@ namespace ReceiptAppFinal
                 if (receiptData.sentToMS)
                 {
                     //Creat receipt folder and copy image to folder
-                    CreateReceipt("properties\\"+propertyName, images[indexAmountOfImages]);
+                    CreateReceipt("Properties/"+propertyName, images[indexAmountOfImages]);
 
                     if (receiptData.ABNValue != null)
                     {
@@ -252,7 +252,7 @@ namespace ReceiptAppFinal
                     }
 
                     //Writing to the txt file to save data and open again to files if the user re-opens the application.
-                    ReadWrite.Write(newReceiptPath + "\\ReceiptData.txt", receiptData.totalValueFinal,
+                    ReadWrite.Write(newReceiptPath + "/ReceiptData.txt", receiptData.totalValueFinal,
                         receiptData.gstValueFinal, receiptData.dateFinal, receiptData.ABNValue, null, "No");
 
                     // startTime is set on each call, so this is the time for the current image
@@ -456,7 +456,7 @@ namespace ReceiptAppFinal
         /// <param name="propertyName"> New property name </param>
         public void AddProperty(string propertyName)
         {
-            pFolderPath = "Properties\\" + propertyName;
+            pFolderPath = "Properties/" + propertyName;
             Directory.CreateDirectory(pFolderPath);
         }
 
@@ -482,9 +482,9 @@ namespace ReceiptAppFinal
 
                 for (int i = 0; i < directories.Length; i++)
                 {
-                    string[] splitDirectory = directories[i].Split(new Char[] { '\\' });
+                    string[] splitDirectory = directories[i].Split(new Char[] { '/' });
 
-                    // Index 2 relies on the path being "properties\name\guid", which holds because
+                    // Index 2 relies on the path being "Properties/name/guid", which holds because
                     // the caller passes a two-segment relative property path.
                     if (newStyleUuid.ToString() == splitDirectory[2])
                     {
@@ -498,7 +498,7 @@ namespace ReceiptAppFinal
                 }
             }
 
-            newReceiptPath = propertyFilePath + "\\" + newGuid;
+            newReceiptPath = propertyFilePath + "/" + newGuid;
             Directory.CreateDirectory(newReceiptPath);
             
 
@@ -508,11 +508,11 @@ namespace ReceiptAppFinal
             {
                 // The copy is always named receiptImage.jpg whatever the source extension, and an
                 // existing file of that name is overwritten.
-                File.Copy(sourceFile, newReceiptPath + "\\receiptImage.jpg", true);
+                File.Copy(sourceFile, newReceiptPath + "/receiptImage.jpg", true);
             }
             else
             {
-                ReadWrite.Write(newReceiptPath + "\\ReceiptData.txt", null,
+                ReadWrite.Write(newReceiptPath + "/ReceiptData.txt", null,
                     null, null, null, null, "No");
             }
 
@@ -527,8 +527,8 @@ namespace ReceiptAppFinal
         {
             CreateDir("Properties");
 
-            string[] directories = Directory.GetDirectories(@"Properties\");
-            int directoriesLength = Directory.GetDirectories(@"Properties\").Length;
+            string[] directories = Directory.GetDirectories(@"Properties/");
+            int directoriesLength = Directory.GetDirectories(@"Properties/").Length;
 
             string[] propertyNames = new string[directoriesLength];
 
@@ -536,9 +536,9 @@ namespace ReceiptAppFinal
 
             foreach (string directory in directories)
             {
-                string[] splitDirectory = directory.Split(new Char[] { '\\' });
+                string[] splitDirectory = directory.Split(new Char[] { '/' });
                 // Index 1 is the folder name only because the directories are listed from the
-                // relative "Properties\" root.
+                // relative "Properties/" root.
                 propertyNames[i] = splitDirectory[1];
 
                 i += 1;

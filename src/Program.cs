@@ -1,6 +1,6 @@
+using System;
 using System.Net.Http;
-using Excel = Microsoft.Office.Interop.Excel;
-using Microsoft.Office.Interop.Excel;
+using System.Windows.Forms;
 using System.Net.Http.Headers;
 
 using Newtonsoft.Json;
@@ -8,6 +8,20 @@ using Newtonsoft.Json.Linq;
 
 namespace ReceiptAppFinal
 {
+    static class Program
+    {
+        /// <summary>
+        /// The main entry point for the application: opens the home page.
+        /// </summary>
+        [STAThread]
+        static void Main()
+        {
+            Application.EnableVisualStyles();
+            Application.SetCompatibleTextRenderingDefault(false);
+            Application.Run(new MainPage());
+        }
+    }
+
     /// <summary>
     /// Holds the detected total label and amount as text, each paired with its bounding box on the
     /// receipt page.

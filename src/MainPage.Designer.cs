@@ -1,0 +1,165 @@
+namespace ReceiptAppFinal
+{
+    partial class MainPage
+    {
+        /// <summary>
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        /// <summary>
+        /// Required method for Designer support - do not modify
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.panel1 = new System.Windows.Forms.Panel();
+            this.LabelTitle = new System.Windows.Forms.Label();
+            this.ButtonInstructions = new System.Windows.Forms.Button();
+            this.ButtonChooseImagesProcess = new System.Windows.Forms.Button();
+            this.ButtonAddEditReceipts = new System.Windows.Forms.Button();
+            this.ButtonBackUps = new System.Windows.Forms.Button();
+            this.panel2 = new System.Windows.Forms.Panel();
+            this.panel1.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // panel1
+            // 
+            this.panel1.BackColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.panel1.Controls.Add(this.LabelTitle);
+            this.panel1.Controls.Add(this.ButtonInstructions);
+            this.panel1.Dock = System.Windows.Forms.DockStyle.Top;
+            this.panel1.Location = new System.Drawing.Point(0, 0);
+            this.panel1.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
+            this.panel1.Name = "panel1";
+            this.panel1.Size = new System.Drawing.Size(2197, 105);
+            this.panel1.TabIndex = 2;
+            // 
+            // LabelTitle
+            // 
+            this.LabelTitle.AutoSize = true;
+            this.LabelTitle.Font = new System.Drawing.Font("Calibri", 15F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.LabelTitle.ForeColor = System.Drawing.SystemColors.ButtonHighlight;
+            this.LabelTitle.Location = new System.Drawing.Point(40, 19);
+            this.LabelTitle.Name = "LabelTitle";
+            this.LabelTitle.Size = new System.Drawing.Size(500, 61);
+            this.LabelTitle.TabIndex = 3;
+            this.LabelTitle.Text = "RECEIPT PROCESSING";
+            // 
+            // ButtonInstructions
+            // 
+            this.ButtonInstructions.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.ButtonInstructions.Font = new System.Drawing.Font("Calibri", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.ButtonInstructions.Location = new System.Drawing.Point(1880, 7);
+            this.ButtonInstructions.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
+            this.ButtonInstructions.Name = "ButtonInstructions";
+            this.ButtonInstructions.Size = new System.Drawing.Size(299, 91);
+            this.ButtonInstructions.TabIndex = 2;
+            this.ButtonInstructions.Text = "SETTINGS";
+            this.ButtonInstructions.UseVisualStyleBackColor = true;
+            this.ButtonInstructions.Click += new System.EventHandler(this.ButtonInstructions_Click);
+            // 
+            // ButtonChooseImagesProcess
+            // 
+            this.ButtonChooseImagesProcess.BackColor = System.Drawing.SystemColors.MenuHighlight;
+            this.ButtonChooseImagesProcess.FlatAppearance.BorderSize = 0;
+            this.ButtonChooseImagesProcess.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.ButtonChooseImagesProcess.Font = new System.Drawing.Font("Calibri", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.ButtonChooseImagesProcess.ForeColor = System.Drawing.Color.White;
+            this.ButtonChooseImagesProcess.Location = new System.Drawing.Point(300, 400);
+            this.ButtonChooseImagesProcess.Margin = new System.Windows.Forms.Padding(8, 7, 8, 7);
+            this.ButtonChooseImagesProcess.Name = "ButtonChooseImagesProcess";
+            this.ButtonChooseImagesProcess.Size = new System.Drawing.Size(384, 248);
+            this.ButtonChooseImagesProcess.TabIndex = 20;
+            this.ButtonChooseImagesProcess.Text = "Process Receipt Images";
+            this.ButtonChooseImagesProcess.UseVisualStyleBackColor = false;
+            this.ButtonChooseImagesProcess.Click += new System.EventHandler(this.ButtonChooseImagesProcess_Click);
+            // 
+            // ButtonAddEditReceipts
+            // 
+            this.ButtonAddEditReceipts.BackColor = System.Drawing.SystemColors.MenuHighlight;
+            this.ButtonAddEditReceipts.FlatAppearance.BorderSize = 0;
+            this.ButtonAddEditReceipts.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.ButtonAddEditReceipts.Font = new System.Drawing.Font("Calibri", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.ButtonAddEditReceipts.ForeColor = System.Drawing.Color.White;
+            this.ButtonAddEditReceipts.Location = new System.Drawing.Point(906, 400);
+            this.ButtonAddEditReceipts.Margin = new System.Windows.Forms.Padding(8, 7, 8, 7);
+            this.ButtonAddEditReceipts.Name = "ButtonAddEditReceipts";
+            this.ButtonAddEditReceipts.Size = new System.Drawing.Size(384, 248);
+            this.ButtonAddEditReceipts.TabIndex = 21;
+            this.ButtonAddEditReceipts.Text = "Add or Edit Receipts";
+            this.ButtonAddEditReceipts.UseVisualStyleBackColor = false;
+            this.ButtonAddEditReceipts.Click += new System.EventHandler(this.ButtonAddEditReceipts_Click);
+            // 
+            // ButtonBackUps
+            // 
+            this.ButtonBackUps.BackColor = System.Drawing.Color.ForestGreen;
+            this.ButtonBackUps.FlatAppearance.BorderSize = 0;
+            this.ButtonBackUps.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.ButtonBackUps.Font = new System.Drawing.Font("Calibri", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.ButtonBackUps.ForeColor = System.Drawing.Color.White;
+            this.ButtonBackUps.Location = new System.Drawing.Point(1512, 400);
+            this.ButtonBackUps.Margin = new System.Windows.Forms.Padding(8, 7, 8, 7);
+            this.ButtonBackUps.Name = "ButtonBackUps";
+            this.ButtonBackUps.Size = new System.Drawing.Size(384, 248);
+            this.ButtonBackUps.TabIndex = 22;
+            this.ButtonBackUps.Text = "Back-Up Properties";
+            this.ButtonBackUps.UseVisualStyleBackColor = false;
+            this.ButtonBackUps.Click += new System.EventHandler(this.ButtonBackUps_Click);
+            // 
+            // panel2
+            // 
+            this.panel2.BackColor = System.Drawing.Color.Black;
+            this.panel2.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.panel2.Location = new System.Drawing.Point(0, 1071);
+            this.panel2.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
+            this.panel2.Name = "panel2";
+            this.panel2.Size = new System.Drawing.Size(2197, 76);
+            this.panel2.TabIndex = 27;
+            // 
+            // MainPage
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(16F, 31F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(2197, 1147);
+            this.Controls.Add(this.panel2);
+            this.Controls.Add(this.ButtonBackUps);
+            this.Controls.Add(this.ButtonAddEditReceipts);
+            this.Controls.Add(this.ButtonChooseImagesProcess);
+            this.Controls.Add(this.panel1);
+            this.Margin = new System.Windows.Forms.Padding(8, 7, 8, 7);
+            this.MinimumSize = new System.Drawing.Size(2229, 1235);
+            this.Name = "MainPage";
+            this.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
+            this.Text = "Receipt Processing App";
+            this.panel1.ResumeLayout(false);
+            this.panel1.PerformLayout();
+            this.ResumeLayout(false);
+
+        }
+
+        #endregion
+        private System.Windows.Forms.Panel panel1;
+        private System.Windows.Forms.Label LabelTitle;
+        private System.Windows.Forms.Button ButtonInstructions;
+        private System.Windows.Forms.Button ButtonChooseImagesProcess;
+        private System.Windows.Forms.Button ButtonAddEditReceipts;
+        private System.Windows.Forms.Button ButtonBackUps;
+        private System.Windows.Forms.Panel panel2;
+    }
+}
