@@ -277,7 +277,6 @@ namespace ReceiptAppFinal
                     // A bad subscription key or server address sends the user to settings. This
                     // path then falls through to return false like the other failures.
                     this.Hide();
-                    this.Dispose();
                     SettingsForm settingsForm = new SettingsForm();
                     settingsForm.Location = new Point(this.Left, this.Top);
                     settingsForm.Size = this.Size;
