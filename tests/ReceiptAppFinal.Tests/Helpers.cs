@@ -43,8 +43,9 @@ namespace ReceiptAppFinal.Tests
             return (T)form.Controls.Find(name, true)[0];
         }
 
-        /// <summary>Runs an action that opens a page over the shown form and returns the type of that page, closing it again.</summary>
-        protected static Type OpenedPage(Form from, Action action)
+        /// <summary>Runs an action that opens a page and returns the type of that page, closing it again; pages of
+        /// the type that stays are left open.</summary>
+        protected static Type OpenedPage(Type stays, Action action)
         {
             Type opened = null;
             Timer timer = new Timer { Interval = 50 };
@@ -52,14 +53,13 @@ namespace ReceiptAppFinal.Tests
             {
                 foreach (Form form in Application.OpenForms.Cast<Form>().ToArray())
                 {
-                    if (form != from && form.Visible)
+                    if (form.GetType() != stays && form.Visible)
                     {
                         opened = form.GetType();
                         form.Close();
                     }
                 }
             };
-            from.Show();
             timer.Start();
             action();
             timer.Dispose();

@@ -10,7 +10,8 @@ namespace ReceiptAppFinal.Tests
     {
         static Type Opens(Form from, string handler)
         {
-            Type opened = OpenedPage(from, () => Call(from, handler, null, EventArgs.Empty));
+            from.Show();
+            Type opened = OpenedPage(from.GetType(), () => Call(from, handler, null, EventArgs.Empty));
             Assert.True(from.IsDisposed);
             return opened;
         }

@@ -78,10 +78,11 @@ namespace ReceiptAppFinal.Tests
         {
             server.Status = 401;
             server.Body = "{\r\n     \"statusCode\":  401,\r\n     \"message\":  \"Access denied due to invalid subscription key. Make sure to provide a valid key for an active subscription.\" \r\n}";
-            bool processed = true;
-            Assert.Equal(typeof(SettingsForm), OpenedPage(form, () =>
-                processed = Wait((Task<bool>)Call(form, "ProcessOfGettingAssigningReceiptValues", new[] { Receipt }, 0, "HouseA"))));
-            Assert.False(processed);
+            Task<bool> processed = null;
+            form.Shown += (s, e) => processed = (Task<bool>)Call(form, "ProcessOfGettingAssigningReceiptValues", new[] { Receipt }, 0, "HouseA");
+            // The processing page is a dialog of the home page, as when the program runs.
+            Assert.Equal(typeof(SettingsForm), OpenedPage(typeof(ChooseImagesProcessForm), () => form.ShowDialog()));
+            Assert.False(Wait(processed));
             Assert.Empty(Directory.GetDirectories("Properties/HouseA"));
         }
     }
