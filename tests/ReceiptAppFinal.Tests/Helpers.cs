@@ -107,6 +107,10 @@ namespace ReceiptAppFinal.Tests
             return new JObject { { "language", "en" }, { "regions", new JArray(new JObject { { "boundingBox", "10,100,600,600" }, { "lines", jsonLines } }) } }.ToString();
         }
 
+        // The OCR service's replies to a rejected key and past its rate limit, as CollationOfExecutions compares them.
+        protected const string Rejected = "{\r\n     \"statusCode\":  401,\r\n     \"message\":  \"Access denied due to invalid subscription key. Make sure to provide a valid key for an active subscription.\" \r\n}";
+        protected const string RateLimited = "{\r\n     \"statusCode\":  429,\r\n     \"message\":  \"Rate limit is exceeded. Try again in 42 seconds.\" \r\n}";
+
         protected const string Receipt = "receipt.jpg";
         protected static readonly string[] ReceiptLines = { "CORNER STORE", "ABN 51 824 753 556", "14/12/2026", "Milk $4.50", "Bread $6.50", "TOTAL $11.00", "GST $1.00" };
     }

@@ -43,14 +43,14 @@ namespace ReceiptAppFinal.Tests
             using (FakeServer server = new FakeServer())
             {
                 server.Status = 401;
-                server.Body = "{\r\n     \"statusCode\":  401,\r\n     \"message\":  \"Access denied due to invalid subscription key. Make sure to provide a valid key for an active subscription.\" \r\n}";
+                server.Body = Rejected;
                 ReceiptData rejected = Run(server.Address);
                 Assert.False(rejected.sentToMS);
                 Assert.True(rejected.subKeyOrServerAddrBad);
                 Assert.False(rejected.maxRateExceeded);
 
                 server.Status = 429;
-                server.Body = "{\r\n     \"statusCode\":  429,\r\n     \"message\":  \"Rate limit is exceeded. Try again in 42 seconds.\" \r\n}";
+                server.Body = RateLimited;
                 ReceiptData limited = Run(server.Address);
                 Assert.False(limited.sentToMS);
                 Assert.True(limited.maxRateExceeded);

@@ -8,7 +8,6 @@ namespace ReceiptAppFinal.Tests
 {
     public class ProcessingTests : InTempFolder
     {
-        const string RateLimited = "{\r\n     \"statusCode\":  429,\r\n     \"message\":  \"Rate limit is exceeded. Try again in 42 seconds.\" \r\n}";
         readonly FakeServer server = new FakeServer();
         readonly ChooseImagesProcessForm form = new ChooseImagesProcessForm();
 
@@ -77,7 +76,7 @@ namespace ReceiptAppFinal.Tests
         public void A_rejected_key_opens_the_settings_page()
         {
             server.Status = 401;
-            server.Body = "{\r\n     \"statusCode\":  401,\r\n     \"message\":  \"Access denied due to invalid subscription key. Make sure to provide a valid key for an active subscription.\" \r\n}";
+            server.Body = Rejected;
             Task<bool> processed = null;
             form.Shown += (s, e) => processed = (Task<bool>)Call(form, "ProcessOfGettingAssigningReceiptValues", new[] { Receipt }, 0, "HouseA");
             // The processing page is a dialog of the home page, as when the program runs.
