@@ -47,10 +47,10 @@ namespace ReceiptAppFinal
 
         public void TimerForSaveButton()
         {
-            // Fires after 5000 ms (5 seconds). Each save click starts its own timer, and AutoReset
-            // keeps it firing every 5 seconds after that.
+            // Fires once after 5000 ms (5 seconds). Each allowed save click starts its own timer,
+            // which OnTimedEvent disposes.
             System.Timers.Timer SaveButtonTimer = new System.Timers.Timer(5000);
-            SaveButtonTimer.AutoReset = true;
+            SaveButtonTimer.AutoReset = false;
             SaveButtonTimer.Elapsed += OnTimedEvent;
             SaveButtonTimer.Start();
         }
@@ -64,6 +64,7 @@ namespace ReceiptAppFinal
             // System.Timers raises Elapsed on a thread-pool thread, not the UI thread, so this
             // handler only sets the flag and touches no controls.
             FreeToClick = true;
+            ((System.Timers.Timer)source).Dispose();
         }
 
         private void ButtonSaveCurrentBackUp_Click(object sender, EventArgs e)
@@ -260,6 +261,13 @@ namespace ReceiptAppFinal
             DialogResult dialogResult = MessageBox.Show("Do you want to create a Back-Up of the current properties?", "Back-Up", MessageBoxButtons.YesNo);
             if (dialogResult == DialogResult.Yes)
             {
+                // At the 16 limit no back-up is made, and the load is canceled so the current
+                // properties are not replaced without one.
+                if (Directory.GetDirectories(@"Back-Ups/").Length >= 16)
+                {
+                    MessageBox.Show("Operation canceled, you have reached the maximum amount of Back-Ups.\nPlease delete a Back-Up before backing up the current properties.");
+                    return;
+                }
                 // This must run before Properties is deleted below, because it copies the current
                 // Properties folder.
                 BackUpCurrentProperties();

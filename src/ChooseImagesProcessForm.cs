@@ -171,6 +171,8 @@ namespace ReceiptAppFinal
                 else
                 {
                     ButtonFileExplorerImages.Enabled = true;
+                    ButtonHome.Enabled = true;
+                    ButtonInstructions.Enabled = true;
                     LabelLog.Invoke(new UpdateLogCallBack(UpdateLog),
                                 new object[] { "Operation canceled, you have reached the maximum amount of Properties.\n You can delete or move your Properties by clicking the Add or Edit Receipt Button on the home page." });
                     System.Media.SystemSounds.Asterisk.Play();
@@ -256,9 +258,9 @@ namespace ReceiptAppFinal
                         receiptData.gstValueFinal, receiptData.dateFinal, receiptData.ABNValue, null, "No");
 
                     // startTime is set on each call, so this is the time for the current image
-                    // scaled by remaining/completed. For example, if image index 1 of 5 took 4s,
-                    // the estimate is 4s * 3 / 2 = 6s.
-                    TimeSpan timeRemaining = TimeSpan.FromTicks(DateTime.Now.Subtract(startTime).Ticks * (images.Length - (indexAmountOfImages + 1)) / (indexAmountOfImages + 1));
+                    // times the images remaining. For example, if image index 1 of 5 took 4s,
+                    // the estimate is 4s * 3 = 12s.
+                    TimeSpan timeRemaining = TimeSpan.FromTicks(DateTime.Now.Subtract(startTime).Ticks * (images.Length - (indexAmountOfImages + 1)));
                     LabelTimeTillCompletion.Text = timeRemaining.ToString();
                     int amountCompleted = indexAmountOfImages + 1;
                     // amountCompleted never exceeds images.Length, so the value stays within 0-100

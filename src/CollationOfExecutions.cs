@@ -21,6 +21,13 @@ namespace ReceiptAppFinal
                 //Normal OCR request
                 if (!OCRRequest.IsFaulted)
                 {
+                    // An error reply has no regions to search; the rejected key and the rate limit
+                    // are told apart from the other errors below.
+                    if (!OCRRequest.Result)
+                    {
+                        receiptData.sentToMS = false;
+                    }
+
                     // Matches the rejected-key reply only when the whole text equals this exact
                     // layout, whitespace included.
                     if(receiptData.jsonString == "{\r\n     \"statusCode\":  401,\r\n     \"message\":  \"Access denied due to invalid subscription key. Make sure to provide a valid key for an active subscription.\" \r\n}")

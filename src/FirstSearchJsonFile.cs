@@ -110,9 +110,9 @@ namespace ReceiptAppFinal
 
                     int valueInt2;
 
-                    int.TryParse(value2, out valueInt2);
-
-                    if (valueInt2 >= 1900 && valueInt2 <= 2200 || valueInt2 >= 00 && valueInt2 <= 99)
+                    // A year that is not a number fails here, since the 0 it would leave lies in the
+                    // 00-99 range.
+                    if (int.TryParse(value2, out valueInt2) && (valueInt2 >= 1900 && valueInt2 <= 2200 || valueInt2 >= 00 && valueInt2 <= 99))
                     {
                         contains2Of3++;
                     }
@@ -137,8 +137,8 @@ namespace ReceiptAppFinal
         {
             if (valueFiltered == "abn")
             {
-                // The four-word form only applies when three more words follow. With a single
-                // following word, the 11-character form is tried instead.
+                // The four-word form only applies when four more words follow. The 11-character
+                // form is tried whatever follows.
                 if (valueFilteredIndexPlus2 != null && valueFilteredIndexPlus3 != null && valueFilteredIndexPlus4 != null)
                 {
                     if (valueFilteredIndexPlus1.Length == 2 && valueFilteredIndexPlus2.Length == 3 && valueFilteredIndexPlus3.Length == 3 && valueFilteredIndexPlus4.Length == 3)
@@ -146,7 +146,7 @@ namespace ReceiptAppFinal
                         receiptData.ABNValue = valueFilteredIndexPlus1 + valueFilteredIndexPlus2 + valueFilteredIndexPlus3 + valueFilteredIndexPlus4;
                     }
                 }
-                else if (valueFilteredIndexPlus1.Length == 11)
+                if (valueFilteredIndexPlus1.Length == 11)
                 {
                     receiptData.ABNValue = valueFilteredIndexPlus1;
                 }
@@ -218,8 +218,8 @@ namespace ReceiptAppFinal
                         value = value.Replace("=", "");
                         value = value.Replace("*", "");
 
-                        // Takes this branch when at least four words follow on the same line.
-                        if (k + 4 != wordsJArray.Count && k + 4 < wordsJArray.Count)
+                        // Takes this branch when at least three words follow on the same line.
+                        if (k + 3 != wordsJArray.Count && k + 3 < wordsJArray.Count)
                         {
                             string valueFilteredIndexPlus1 = jsonFile.regions[i].lines[j].words[k + 1].text;
                             valueFilteredIndexPlus1 = valueFilteredIndexPlus1.Replace("#", "");
@@ -239,7 +239,9 @@ namespace ReceiptAppFinal
                             valueFilteredIndexPlus3 = valueFilteredIndexPlus3.Replace("=", "");
                             valueFilteredIndexPlus3 = valueFilteredIndexPlus3.Replace("*", "");
 
-                            string valueFilteredIndexPlus4 = jsonFile.regions[i].lines[j].words[k + 4].text;
+                            // With only three words following, the fourth is empty, so the labelled
+                            // four-word form cannot match but the unlabelled grouping still can.
+                            string valueFilteredIndexPlus4 = k + 4 < wordsJArray.Count ? jsonFile.regions[i].lines[j].words[k + 4].text : "";
                             valueFilteredIndexPlus4 = valueFilteredIndexPlus4.Replace("#", "");
                             valueFilteredIndexPlus4 = valueFilteredIndexPlus4.Replace(";", "");
                             valueFilteredIndexPlus4 = valueFilteredIndexPlus4.Replace("=", "");

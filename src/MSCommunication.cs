@@ -9,9 +9,10 @@ namespace ReceiptAppFinal
     {
         /// <summary>
         /// Sends the image to the OCR server address saved in Settings.txt with the saved key, and
-        /// keeps the reply's text as it came in receiptData.jsonString. A failed request faults the task.
+        /// keeps the reply's text as it came in receiptData.jsonString. Returns false for an error reply;
+        /// a failed request faults the task.
         /// </summary>
-        public static async Task MakeOCRRequest(string imageFilePath, ReceiptData receiptData)
+        public static async Task<bool> MakeOCRRequest(string imageFilePath, ReceiptData receiptData)
         {
             string[] settings = SettingsForm.ReadSettings("Settings.txt");
             using (HttpClient client = new HttpClient())
@@ -22,6 +23,7 @@ namespace ReceiptAppFinal
                     content.Headers.ContentType = new MediaTypeHeaderValue("application/octet-stream");
                     HttpResponseMessage response = await client.PostAsync(settings[1], content);
                     receiptData.jsonString = await response.Content.ReadAsStringAsync();
+                    return response.IsSuccessStatusCode;
                 }
             }
         }

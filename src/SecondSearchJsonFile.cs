@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using System.Net.Http;
@@ -72,9 +73,10 @@ namespace ReceiptAppFinal
                                 {
                                     // Example: 12.47 / 0.05 = 249.4, which rounds to 249, and 249
                                     // * 0.05 = 12.45. Math.Round uses banker's rounding by
-                                    // default, so an exact midpoint goes to the even step.
+                                    // default, so an exact midpoint goes to the even step. It is stored
+                                    // with two decimals and a '.' like the other amounts.
                                     double roundedTotal = Math.Round(float.Parse(value) / 0.05) * 0.05;
-                                    totalData[j].totalValue = roundedTotal.ToString();
+                                    totalData[j].totalValue = roundedTotal.ToString("0.00", CultureInfo.InvariantCulture);
                                 }
                                 else
                                 {

@@ -28,8 +28,12 @@ namespace ReceiptAppFinal
         private void ButtonHome_Click(object sender, EventArgs e)
         {
             // Always stores "T" as the third value, so saving from this page marks the settings as
-            // updated.
-            WriteSettings("Settings.txt", TextboxSubkey.Text, TextBoxServerAddress.Text, "T"); //Update Settings.txt
+            // updated. When the file cannot be written the page stays open with the typed values.
+            if (!WriteSettings("Settings.txt", TextboxSubkey.Text, TextBoxServerAddress.Text, "T")) //Update Settings.txt
+            {
+                MessageBox.Show("Your settings could not be saved to Settings.txt, please check that the file can be written and press HOME again.");
+                return;
+            }
             this.Hide();
 
             MainPage mainPage = new MainPage();
@@ -46,8 +50,8 @@ namespace ReceiptAppFinal
         /// Methods
         /// </summary>
 
-        //Create and/or write settigns to settings.txt
-        public static void WriteSettings(string filePath, string subKey, string serverAddress, string UpdatedSettings)
+        //Create and/or write settigns to settings.txt; returns false when the file cannot be written
+        public static bool WriteSettings(string filePath, string subKey, string serverAddress, string UpdatedSettings)
         {
             try{
                 // Each line is "name*value"; ReadSettings keeps only the part after the first '*',
@@ -58,7 +62,8 @@ namespace ReceiptAppFinal
                         writer.WriteLine(line);
                     }
                 }
-            }catch (Exception){}
+                return true;
+            }catch (Exception){ return false; }
         }
 
         //Read from existing settings.txt

@@ -44,7 +44,7 @@ namespace ReceiptAppFinal.Tests
         }
 
         /// <summary>Runs an action that opens a page and returns the type of that page, closing it again; pages of
-        /// the type that stays are left open.</summary>
+        /// the type that stays are left open, and a message box is answered with its first button (Yes or OK).</summary>
         protected static Type OpenedPage(Type stays, Action action)
         {
             Type opened = null;
@@ -56,7 +56,10 @@ namespace ReceiptAppFinal.Tests
                     if (form.GetType() != stays && form.Visible)
                     {
                         opened = form.GetType();
-                        form.Close();
+                        if (opened.Name == "MessageBoxForm")
+                            form.Controls.OfType<Button>().First().PerformClick();
+                        else
+                            form.Close();
                     }
                 }
             };

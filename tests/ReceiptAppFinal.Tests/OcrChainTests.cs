@@ -38,7 +38,7 @@ namespace ReceiptAppFinal.Tests
         }
 
         [Fact]
-        public void A_rejected_key_a_rate_limit_and_an_unreachable_server_stop_the_searches()
+        public void A_rejected_key_a_rate_limit_an_error_reply_and_an_unreachable_server_stop_the_searches()
         {
             using (FakeServer server = new FakeServer())
             {
@@ -55,6 +55,14 @@ namespace ReceiptAppFinal.Tests
                 Assert.False(limited.sentToMS);
                 Assert.True(limited.maxRateExceeded);
                 Assert.False(limited.subKeyOrServerAddrBad);
+
+                // Any other error reply, such as an image the service cannot read, is a failed request.
+                server.Status = 400;
+                server.Body = "{\"code\": \"InvalidImage\", \"message\": \"The image could not be read.\"}";
+                ReceiptData unreadable = Run(server.Address);
+                Assert.False(unreadable.sentToMS);
+                Assert.False(unreadable.subKeyOrServerAddrBad);
+                Assert.False(unreadable.maxRateExceeded);
             }
 
             TcpListener free = new TcpListener(IPAddress.Loopback, 0);

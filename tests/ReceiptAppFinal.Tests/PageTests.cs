@@ -37,6 +37,13 @@ namespace ReceiptAppFinal.Tests
             {
                 Assert.Equal("key1", Find<TextBox>(settings, "TextboxSubkey").Text);
                 Assert.Equal("http://127.0.0.1/ocr", Find<TextBox>(settings, "TextBoxServerAddress").Text);
+
+                // A settings file that cannot be written keeps the page open, with a message.
+                File.Delete("Settings.txt");
+                Directory.CreateDirectory("Settings.txt");
+                settings.Show();
+                Assert.Equal("MessageBoxForm", OpenedPage(typeof(SettingsForm), () => Call(settings, "ButtonHome_Click", null, EventArgs.Empty)).Name);
+                Assert.False(settings.IsDisposed);
             }
         }
 
@@ -66,6 +73,28 @@ namespace ReceiptAppFinal.Tests
                 Assert.Equal("total*11.00", File.ReadAllText("Back-Ups/" + backUp + "/HouseA/r1/ReceiptData.txt"));
                 Assert.Equal(backUp, Find<Button>(backUps, "ButtonBackedUpProperties").Text);
             }
+        }
+
+        [Fact]
+        public void Loading_a_back_up_replaces_Properties_after_backing_them_up_but_not_past_sixteen_back_ups()
+        {
+            Directory.CreateDirectory("Properties/HouseA");
+            for (int i = 10; i < 25; i++)
+                Directory.CreateDirectory("Back-Ups/BackUpFrom 01.01.2026 10-00-" + i + "/Flat" + i);
+
+            // Answering Yes to the offer backs up the current properties first.
+            Assert.Equal(typeof(AddEditReceiptsPropertyList),
+                OpenedPage(typeof(BackUpForm), () => Call(new BackUpForm(), "ToggleGoOrDeleteBackUps", "BackUpFrom 01.01.2026 10-00-10")));
+            Assert.Equal(new[] { "Flat10" }, Directory.GetDirectories("Properties").Select(Path.GetFileName));
+            string[] backUps = Directory.GetDirectories("Back-Ups");
+            Assert.Equal(16, backUps.Length);
+            Assert.Contains(backUps, b => Directory.Exists(b + "/HouseA"));
+
+            // At sixteen back-ups, Yes cancels the load with a message.
+            Assert.Equal("MessageBoxForm",
+                OpenedPage(typeof(BackUpForm), () => Call(new BackUpForm(), "ToggleGoOrDeleteBackUps", "BackUpFrom 01.01.2026 10-00-11")).Name);
+            Assert.Equal(16, Directory.GetDirectories("Back-Ups").Length);
+            Assert.Equal(new[] { "Flat10" }, Directory.GetDirectories("Properties").Select(Path.GetFileName));
         }
     }
 }

@@ -1,3 +1,4 @@
+using System;
 using System.IO;
 using System.Reflection;
 using System.Threading.Tasks;
@@ -70,6 +71,19 @@ namespace ReceiptAppFinal.Tests
             PumpUntil(() => ImagesSaved == null && Directory.GetDirectories("Properties/HouseA").Length == 2
                 && Find<Label>(form, "LabelLog").Text == "Receipt image/s Processed.");
             Assert.False(Find<Button>(form, "ButtonResetReceiptProcess").Visible);
+        }
+
+        [Fact]
+        public void Sixteen_properties_stop_processing_with_a_message_and_the_page_can_still_be_left()
+        {
+            for (int i = 1; i < 16; i++)
+                form.AddProperty("Flat" + i);
+            form.Show();
+            Call(form, "ButtonFileExplorerImages_Click", null, EventArgs.Empty);
+            Assert.StartsWith("Operation canceled, you have reached the maximum amount of Properties.", Find<Label>(form, "LabelLog").Text);
+            Assert.True(Find<Button>(form, "ButtonHome").Enabled);
+            Assert.True(Find<Button>(form, "ButtonInstructions").Enabled);
+            Assert.True(form.ButtonFileExplorerImages.Enabled);
         }
 
         [Fact]
