@@ -1,6 +1,4 @@
 using System;
-using System.Linq;
-using System.Windows.Forms.VisualStyles;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 

@@ -1,10 +1,5 @@
 using System;
-using System.Net.Http;
 using System.Windows.Forms;
-using System.Net.Http.Headers;
-
-using Newtonsoft.Json;
-using Newtonsoft.Json.Linq;
 
 namespace ReceiptAppFinal
 {

@@ -2,11 +2,7 @@ using System;
 using System.Globalization;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using System.Net.Http;
-using System.Net.Http.Headers;
 using System.Text.RegularExpressions;
-using System.Windows.Forms;
-using Microsoft.CSharp;
 
 namespace ReceiptAppFinal
 {

@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Drawing;
-using System.Resources;
 using System.Windows.Forms;
 using System.Diagnostics;
 
