@@ -88,11 +88,7 @@ namespace ReceiptAppFinal
         private void BackUpCurrentProperties()
         {
             //creates a string containing the date and time of back-up
-            DateTime a = DateTime.Now;
-
-            string str = a.ToString();
-
-            string time = str;
+            string time = DateTime.Now.ToString();
 
             // The result of DateTime.ToString follows the machine's culture. The '/' and ':'
             // characters it can contain are not allowed in Windows folder names, so they are
@@ -105,7 +101,7 @@ namespace ReceiptAppFinal
             // The folder name is "BackUpFrom " plus the timestamp, which only goes down to the
             // second. Two saves in the same second map to the same folder, and the no-overwrite
             // CopyTo in DirectoryCopy then throws on the first existing file.
-            string dir = @"Back-Ups//BackUpFrom " + time;
+            string dir = @"Back-Ups/BackUpFrom " + time;
             CreateDir(@"Properties");
             DirectoryCopy(@"Properties", dir, true);
         }
@@ -318,9 +314,7 @@ namespace ReceiptAppFinal
             CreateDir("Back-Ups");
 
             string[] dirs = Directory.GetDirectories(@"Back-Ups/");
-
-            int count = Directory.GetDirectories(@"Back-Ups/").Length;
-            string[] backUps = new string[count];
+            string[] backUps = new string[dirs.Length];
             int i = 0;
             // gets all folder names in backUps
             foreach (string dir in dirs)
@@ -342,7 +336,7 @@ namespace ReceiptAppFinal
         {
             string[] backUps = FindBackUps();
             // if the backed up files are 16 then diable the save current backups as a 16 limit put in place
-            if ((backUps.Length + 1) == 17)
+            if (backUps.Length == 16)
             {
                 ButtonSaveCurrentBackUp.Enabled = false;
             }

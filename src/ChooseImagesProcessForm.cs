@@ -84,14 +84,7 @@ namespace ReceiptAppFinal
             // The whole string equals just the flag only when the name part was empty. This
             // happens when the input box was left blank or cancelled, because an empty string
             // passes validation.
-            if(propertyNameOutput == "-F" || propertyNameOutput == "-T")
-            {
-                return true;
-            }
-            else
-            {
-                return false;
-            }
+            return propertyNameOutput == "-F" || propertyNameOutput == "-T";
         }
 
         /// <summary>
@@ -405,8 +398,7 @@ namespace ReceiptAppFinal
                 // The dialog result is not checked. A cancelled dialog yields an empty FileNames
                 // array, which the caller treats as no images given.
                 fd.ShowDialog();
-                string[] file = fd.FileNames;
-                return file;
+                return fd.FileNames;
             }
             catch
             {
@@ -528,9 +520,8 @@ namespace ReceiptAppFinal
             CreateDir("Properties");
 
             string[] directories = Directory.GetDirectories(@"Properties/");
-            int directoriesLength = Directory.GetDirectories(@"Properties/").Length;
 
-            string[] propertyNames = new string[directoriesLength];
+            string[] propertyNames = new string[directories.Length];
 
             int i = 0;
 

@@ -36,18 +36,17 @@ namespace ReceiptAppFinal
                     }
 
                     //Check for rate limit exceeded status code
-                    string statusCode = receiptData.jsonString;
                     // Splitting on '.' keeps the 429 reply up to the first period, so the rest of
                     // the message may vary.
-                    string[] statusCodeValuable = statusCode.Split('.');
-                    if (statusCodeValuable[0] == "{\r\n     \"statusCode\":  429,\r\n     \"message\":  \"Rate limit is exceeded")
+                    string[] replyParts = receiptData.jsonString.Split('.');
+                    if (replyParts[0] == "{\r\n     \"statusCode\":  429,\r\n     \"message\":  \"Rate limit is exceeded")
                     {
                         receiptData.sentToMS = false;
                         receiptData.maxRateExceeded = true;
                     }
                 }
                 //Faulted OCR request
-                else if (OCRRequest.IsFaulted)
+                else
                 {
                     receiptData.sentToMS = false;
                 }
@@ -64,7 +63,7 @@ namespace ReceiptAppFinal
 
             // Searches run only when no branch above cleared sentToMS; FirstSearch may replace
             // both arrays through ref before the later steps use them.
-            if(receiptData.sentToMS == true)
+            if(receiptData.sentToMS)
             {
                 FirstSearchJsonFile.FirstSearch(ref totalData, ref gstData, receiptData);
                 SecondSearchJsonFile.SecondSearch(totalData, gstData, receiptData);

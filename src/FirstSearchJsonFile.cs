@@ -19,9 +19,7 @@ namespace ReceiptAppFinal
         /// </summary>
         private static void ResizeAddGstWord(ref GstData[] gstData, string valueBoundingBox)
         {
-            int LengthPlus1 = gstData.Length + 1;
-
-            Array.Resize(ref gstData, LengthPlus1);
+            Array.Resize(ref gstData, gstData.Length + 1);
 
             gstData[GstWordIndex].gstWordBoundBox = valueBoundingBox;
 
@@ -30,9 +28,7 @@ namespace ReceiptAppFinal
 
         private static void ResizeAddTotalData(ref TotalData[] totalData, string valueFiltered, string valueBoundingBox)
         {
-            int LengthPlus1 = totalData.Length + 1;
-
-            Array.Resize(ref totalData, LengthPlus1);
+            Array.Resize(ref totalData, totalData.Length + 1);
 
             totalData[TotalWordIndex].totalWordBoundBox = valueBoundingBox;
 
@@ -217,7 +213,7 @@ namespace ReceiptAppFinal
                         value = value.Replace("*", "");
 
                         // Takes this branch when at least three words follow on the same line.
-                        if (k + 3 != wordsJArray.Count && k + 3 < wordsJArray.Count)
+                        if (k + 3 < wordsJArray.Count)
                         {
                             string valueFilteredIndexPlus1 = jsonFile.regions[i].lines[j].words[k + 1].text;
                             valueFilteredIndexPlus1 = valueFilteredIndexPlus1.Replace("#", "");
@@ -248,7 +244,7 @@ namespace ReceiptAppFinal
                             FindAbn(receiptData, value, valueFilteredIndexPlus1, valueFilteredIndexPlus2, valueFilteredIndexPlus3,
                                 valueFilteredIndexPlus4, wordsJArray.Count, k);
                         }
-                        else if (k + 1 != wordsJArray.Count && k + 1 < wordsJArray.Count)
+                        else if (k + 1 < wordsJArray.Count)
                         {
                             string valueFilteredIndexPlus1 = jsonFile.regions[i].lines[j].words[k + 1].text;
                             valueFilteredIndexPlus1 = valueFilteredIndexPlus1.Replace("#", "");

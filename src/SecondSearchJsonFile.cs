@@ -62,7 +62,7 @@ namespace ReceiptAppFinal
                         if (withCommaMatch.Success)
                         {
                             // store the value
-                            if (receiptData.cashValueFound == true)
+                            if (receiptData.cashValueFound)
                             {
                                 // round the total to the nearest 0.05 cent if a cash value is found
                                 if (totalData[j].totalWord == "subtotal")
