@@ -269,7 +269,7 @@ namespace ReceiptAppFinal
 
             //copies the chosen directory into the properties and directs user to receipt properties
             CreateDir("Properties");
-            // Clears the current settings so that files missing from the chosen back-up do not
+            // Clears the current properties so that files missing from the chosen back-up do not
             // linger. DirectoryCopy recreates the folder and refuses to overwrite files, so it
             // needs an empty target.
             Directory.Delete(@"Properties/", true);
@@ -277,12 +277,12 @@ namespace ReceiptAppFinal
             DirectoryCopy(copyTo, @"Properties/", true);
 
             this.Hide();
-            AddEditReceiptsPropertyList main = new AddEditReceiptsPropertyList();
-            main.Location = new Point(this.Left, this.Top);
-            main.Size = this.Size;
+            AddEditReceiptsPropertyList propertyList = new AddEditReceiptsPropertyList();
+            propertyList.Location = new Point(this.Left, this.Top);
+            propertyList.Size = this.Size;
             // ShowDialog blocks until the property list form closes, and only then is this form
             // closed.
-            main.ShowDialog();
+            propertyList.ShowDialog();
 
             this.Close();
         }
@@ -320,11 +320,11 @@ namespace ReceiptAppFinal
             foreach (string dir in dirs)
             {
                 //adds folder name to the placeholder list
-                string[] holder = dir.Split('/');
+                string[] splitDirectory = dir.Split('/');
                 // GetDirectories returns paths such as "Back-Ups/name", so the second piece after
                 // splitting on the slash is the bare folder name. That name becomes the button
                 // text and is later appended to "Back-Ups/" to find the folder again.
-                backUps[i] = holder[1];
+                backUps[i] = splitDirectory[1];
 
                 i++;
             }

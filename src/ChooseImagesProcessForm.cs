@@ -119,9 +119,9 @@ namespace ReceiptAppFinal
                     // The result of GetPropertyName is "name-F" or "name-T". Splitting on '-' is
                     // unambiguous because CheckIfPropertyNameValid rejects '-' in names, so index
                     // 0 is the name and index 1 is the flag.
-                    string[] propertyAndNewProperty = propertyNameOutput.Split('-');
-                    string propertyName = propertyAndNewProperty[0];
-                    string newProperty = propertyAndNewProperty[1];
+                    string[] propertyAndExistingProperty = propertyNameOutput.Split('-');
+                    string propertyName = propertyAndExistingProperty[0];
+                    string existingProperty = propertyAndExistingProperty[1];
                     if (!CheckIfNoNameWasGiven(propertyNameOutput))
                     {
                         //Lets the user pick multiple image files.
@@ -131,7 +131,7 @@ namespace ReceiptAppFinal
                         {
                             // "F" means the name matched no existing folder, so the folder is
                             // created before any receipts are copied into it.
-                            if (newProperty == "F")
+                            if (existingProperty == "F")
                             {
                                 //Creating a new property in a folder
                                 AddProperty(propertyName);
@@ -338,9 +338,9 @@ namespace ReceiptAppFinal
                 do
                 {
                     string propertiesName = "";
-                    foreach (string properti in properties)
+                    foreach (string property in properties)
                     {
-                        propertiesName = propertiesName + "\n" + properti;
+                        propertiesName = propertiesName + "\n" + property;
                     }
                     string addToMessage = "Here are the current properties:\n" + propertiesName + "" +
                         "\n\nPlease enter a current property if you wish for those receipts to be" +
@@ -358,20 +358,20 @@ namespace ReceiptAppFinal
                 } while (returnValue.Length != 0);
 
 
-                bool newProperty = false;
+                bool existingProperty = false;
                 foreach (string propertyName in properties)
                 {
                     // The match ignores case, and output takes the stored spelling so the existing
                     // folder is reused rather than a near-duplicate created.
                     if (output.ToLower() == propertyName.ToLower())
                     {
-                        newProperty = true;
+                        existingProperty = true;
                         output = propertyName;
                     }
                 }
 
                 // "-T" marks a match with an existing property and "-F" marks a new one.
-                if (!newProperty)
+                if (!existingProperty)
                     return output + "-F";
                 else
                     return output + "-T";
@@ -463,11 +463,11 @@ namespace ReceiptAppFinal
         {
             CreateDir(propertyFilePath);
             string[] directories = Directory.GetDirectories(propertyFilePath);
-            int guidNumberNotInUse = 0;
+            int guidInUseCount = 0;
             string newGuid = "";
-            bool doLoop = false;
+            bool guidFound = false;
 
-            while (!doLoop)
+            while (!guidFound)
             {
                 //Creating a new guid
                 Guid newStyleUuid = Guid.NewGuid();
@@ -480,12 +480,12 @@ namespace ReceiptAppFinal
                     // the caller passes a two-segment relative property path.
                     if (newStyleUuid.ToString() == splitDirectory[2])
                     {
-                        guidNumberNotInUse++;
+                        guidInUseCount++;
                     }
                 }
-                if (guidNumberNotInUse == 0)
+                if (guidInUseCount == 0)
                 {
-                    doLoop = true;
+                    guidFound = true;
                     newGuid = newStyleUuid.ToString();
                 }
             }
@@ -544,7 +544,7 @@ namespace ReceiptAppFinal
         /// <returns> An empty string if valid, otherwise a message describing why the name is invalid. </returns>
         public string CheckIfPropertyNameValid(string enteredProperty)
         {
-            bool between100 = true;
+            bool shorterThan100 = true;
             string[] specialCharacters = new string[0];
             string chars = "-+;:'.?/=_!@#$%^&*()[]{},<>~`";
 
@@ -563,7 +563,7 @@ namespace ReceiptAppFinal
             // Names of 100 characters or more are rejected, so 99 is the longest accepted.
             if (!(enteredProperty.Length < 100))
             {
-                between100 = false;
+                shorterThan100 = false;
             }
 
             if (enteredProperty.Length >= 100 && specialCharacters.Length != 0)
@@ -575,7 +575,7 @@ namespace ReceiptAppFinal
                 }
                 return "The Length of your Property name must be shorter than 100 characters.\nAny special characters are invalid, please only use letters or numbers.\n" + extraPart;
             }
-            else if (!between100)
+            else if (!shorterThan100)
             {
                 return "The Length of your Property name must be shorter than 100 characters.";
             }

@@ -73,7 +73,7 @@ namespace ReceiptAppFinal
 
             string[] dateArraySplit = value.Split('/');
 
-            int contains2Of3 = 0;
+            int partsInRange = 0;
 
             if (dateArraySplit.Length == 3)
             {
@@ -90,7 +90,7 @@ namespace ReceiptAppFinal
 
                     if (valueInt >= 1 && valueInt <= 31)
                     {
-                        contains2Of3++;
+                        partsInRange++;
                     }
 
                     int valueInt1;
@@ -99,7 +99,7 @@ namespace ReceiptAppFinal
 
                     if (valueInt1 >= 1 && valueInt1 <= 12)
                     {
-                        contains2Of3++;
+                        partsInRange++;
                     }
 
                     int valueInt2;
@@ -108,12 +108,12 @@ namespace ReceiptAppFinal
                     // 00-99 range.
                     if (int.TryParse(value2, out valueInt2) && (valueInt2 >= 1900 && valueInt2 <= 2200 || valueInt2 >= 00 && valueInt2 <= 99))
                     {
-                        contains2Of3++;
+                        partsInRange++;
                     }
 
                     // Writes only when all three checks pass. A date-like word found later
                     // replaces this one.
-                    if (contains2Of3 == 3)
+                    if (partsInRange == 3)
                     {
                         receiptData.dateFinal = value0 + "/" + value1 + "/" + value2;
                     }
