@@ -92,8 +92,15 @@ namespace ReceiptAppFinal.Tests
             server.Status = 401;
             server.Body = Rejected;
             Task<bool> processed = null;
-            form.Shown += (s, e) => processed = (Task<bool>)Call(form, "ProcessOfGettingAssigningReceiptValues", new[] { Receipt }, 0, "HouseA");
-            // The processing page is a dialog of the home page, as when the program runs.
+            EventHandler start = null;
+            start = (s, e) =>
+            {
+                Application.Idle -= start;
+                processed = (Task<bool>)Call(form, "ProcessOfGettingAssigningReceiptValues", new[] { Receipt }, 0, "HouseA");
+            };
+            // The processing page is a dialog of the home page, as when the program runs. Processing starts once
+            // the dialog's own loop waits for input, as after a click: Mono raises Shown before that loop is set up.
+            Application.Idle += start;
             Assert.Equal(typeof(SettingsForm), OpenedPage(typeof(ChooseImagesProcessForm), () => form.ShowDialog()));
             Assert.False(Wait(processed));
             Assert.Empty(Directory.GetDirectories("Properties/HouseA"));
